@@ -1,0 +1,16 @@
+using ArcGIS.Desktop.Framework;
+using ArcGIS.Desktop.Framework.Contracts;
+using System.Windows;
+using ArcGIS.Desktop.Extensions;
+
+namespace MinoLin
+{
+    internal class BtnArcsSettings : Button
+    {
+        protected override void OnClick()
+        {
+            ArcsSettings arcsSettings = new ArcsSettings();
+            arcsSettings.ShowDialog();
+        }
+    }
+}
