@@ -1,4 +1,3 @@
-using ArcGIS.Desktop.Mapping;
 using System;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using ArcGIS.Desktop.Mapping;
 
 namespace ArcGIS.Desktop.Framework
 {

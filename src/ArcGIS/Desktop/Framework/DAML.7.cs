@@ -1,16 +1,12 @@
 using System;
 using System.Diagnostics;
 using ArcGIS.Desktop.Framework;
-using ArcGIS.Desktop.Framework.Contracts;
-using ArcGIS.Desktop.Framework.Dialogs;
-using ArcGIS.Desktop.Framework.Threading.Tasks;
 
 namespace ArcGIS.Desktop.Framework
 {
   /// <summary>
   /// Daml identifiers.
   /// </summary>
-  [DebuggerNonUserCode]
   public static partial class DAML 
   {
 // classes

@@ -2,7 +2,6 @@ using System.Diagnostics;
 
 namespace ArcGIS.Desktop.Framework
 {
-  [DebuggerNonUserCode]
   public static partial class DAML
   {
 
