@@ -1,7 +1,6 @@
 using ArcGIS.Desktop.Framework;
 using ArcGIS.Desktop.Framework.Contracts;
 using System.Windows;
-using ArcGIS.Desktop.Extensions;
 
 namespace MinoLin
 {

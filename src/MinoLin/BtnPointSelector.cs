@@ -1,11 +1,9 @@
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows;
-using ArcGIS.Core.Data;
 using ArcGIS.Core.Geometry;
 using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ArcGIS.Desktop.Mapping;
-using ArcGIS.Core.Data.Exceptions;
 using System.Threading.Tasks;
 
 namespace MinoLin

@@ -1,13 +1,10 @@
 using System.Windows.Media;
 using System.Windows;
-using ArcGIS.Core.Data;
 using ArcGIS.Core.Geometry;
 using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ArcGIS.Desktop.Mapping;
-using ArcGIS.Core.Data.Exceptions;
 using System.Threading.Tasks;
 using System.Windows.Shapes;
-using ArcGIS.Desktop.Extensions;
 
 namespace MinoLin
 {

@@ -5,11 +5,8 @@ using System.Windows;
 using ArcGIS.Desktop.Mapping;
 using System.Xml;
 using System.Data;
-using ArcGIS.Core.Data;
 using ArcGIS.Core.Geometry;
-using ArcGIS.Core.Data.Exceptions;
 using ArcGIS.Desktop.Framework.Threading.Tasks;
-using ArcGIS.Core.CIM;
 using System.ServiceModel;
 using MinoLin.ARCSDALLayer;
 
@@ -97,7 +94,7 @@ namespace MinoLin
                 {
                     DataTable dtTemp = new DataTable();
 
-                    string dtqueryresult = await arcsDALService.GetSQLQueryDataInJsonAsync("select * from tblarcschartsmetadata where chart_id = ' " + chartsdata[k]?.Replace("'", "''") + " '", serviceUser, servicePass);
+                    string dtqueryresult = await arcsDALService.GetSQLQueryDataInJsonAsync("select * from tblarcschartsmetadata where chart_id = '" + chartsdata[k]?.Replace("'", "''") + "'", serviceUser, servicePass);
 
                     if (dtqueryresult != null)
                     {
