@@ -9,8 +9,8 @@ namespace MinoLin
 {
     /// <summary>
     /// Edits the settings that frmChartInfo and OpenARCSChart read from Configuration.xml: a root
-    /// element, one child element, and under it ConnectionString, ClientId and ServerInfo, each value
-    /// in its first attribute.
+    /// element, one child element, and under it ConnectionString, ClientId, ServerInfo and the DAL
+    /// service's ServiceUser and ServicePass, each value in its first attribute.
     /// </summary>
     public partial class ArcsSettings : Window
     {
@@ -26,6 +26,8 @@ namespace MinoLin
                 txtconnectionstring.Text = settings.GetValueOrDefault("ConnectionString");
                 txtclientid.Text = settings.GetValueOrDefault("ClientId");
                 txtserverinfo.Text = settings.GetValueOrDefault("ServerInfo");
+                txtserviceuser.Text = settings.GetValueOrDefault("ServiceUser");
+                txtservicepass.Password = settings.GetValueOrDefault("ServicePass");
             }
         }
 
@@ -49,7 +51,9 @@ namespace MinoLin
             new XDocument(new XElement("Configuration", new XElement("Settings",
                 new XElement("ConnectionString", new XAttribute("value", txtconnectionstring.Text)),
                 new XElement("ClientId", new XAttribute("value", txtclientid.Text)),
-                new XElement("ServerInfo", new XAttribute("value", txtserverinfo.Text))))).Save(ConfigurationPath);
+                new XElement("ServerInfo", new XAttribute("value", txtserverinfo.Text)),
+                new XElement("ServiceUser", new XAttribute("value", txtserviceuser.Text)),
+                new XElement("ServicePass", new XAttribute("value", txtservicepass.Password))))).Save(ConfigurationPath);
             Close();
         }
 

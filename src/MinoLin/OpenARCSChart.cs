@@ -14,9 +14,6 @@ namespace MinoLin
     /// </summary>
     internal class OpenARCSChart
     {
-        private string serviceUser = "dal_service_user";
-        private string servicePass = "<DAL_SERVICE_PASSWORD>";
-
         // A point is the rectangle [point, point]: the charts that overlap it contain the point.
         public OpenARCSChart(MapPoint point, int selectionType, bool openChart)
             : this(new Point(point.X, point.Y), new Point(point.X, point.Y), selectionType, openChart)
@@ -36,7 +33,8 @@ namespace MinoLin
             arcsDALService.Endpoint.Address = new EndpointAddress(scheme + settings["ConnectionString"].Split(';')[0] + "/ARCSforGISDALService/ARCSDALService.asmx");
 
             List<string> arcsCharts = new List<string>();
-            string extents = await arcsDALService.GetSQLQueryDataInJsonAsync("select chart_id, xmin, ymin, xmax, ymax from tblarcschartsmetadata", serviceUser, servicePass);
+            string extents = await arcsDALService.GetSQLQueryDataInJsonAsync("select chart_id, xmin, ymin, xmax, ymax from tblarcschartsmetadata",
+                settings.GetValueOrDefault("ServiceUser"), settings.GetValueOrDefault("ServicePass"));
             if (extents != null)
             {
                 foreach (JToken chart in JArray.Parse(extents))

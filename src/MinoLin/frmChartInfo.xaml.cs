@@ -19,8 +19,8 @@ namespace MinoLin
         private string temp2; 
         public List<string> chartsdata;
         private ARCSDALServiceSoapClient arcsDALService = null;
-        private string serviceUser = "dal_service_user";
-        private string servicePass = "<DAL_SERVICE_PASSWORD>";
+        private string serviceUser = "";
+        private string servicePass = "";
         public DataTable temptbl = new DataTable();
         private string DALServiceURL = "";
         public string commonDataFolder;
@@ -61,6 +61,14 @@ namespace MinoLin
                         if (node.Name == "ClientId")
                         {
                             ClientId = Int32.Parse(node.Attributes[0].Value.ToString());
+                        }
+                        if (node.Name == "ServiceUser")
+                        {
+                            serviceUser = node.Attributes[0].Value;
+                        }
+                        if (node.Name == "ServicePass")
+                        {
+                            servicePass = node.Attributes[0].Value;
                         }
                         if (node.Name == "ServerInfo")
                         {
@@ -129,6 +137,12 @@ namespace MinoLin
                     }
                 }
 
+                if (dtChartList.Count == 0)
+                {
+                    MessageBox.Show("No information was found for the selected chart(s)!", "ARCS for GIS - ArcGIS Pro");
+                    this.Close();
+                    return;
+                }
 
                 if (dtChartList.Count == 1)
                 {
